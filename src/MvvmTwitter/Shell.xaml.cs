@@ -1,0 +1,17 @@
+using System.ComponentModel.Composition;
+using System.Windows;
+using TweetsModule.Views;
+
+namespace MvvmTwitter
+{
+	[Export]
+	public partial class Shell : Window
+	{
+		[ImportingConstructor]
+		public Shell([ImportMany] IDisplayView[] displayViews)
+		{
+			InitializeComponent();
+			contentRegion.Content = displayViews[0];
+		}
+	}
+}

@@ -1,0 +1,6 @@
+namespace TweetsModule.Views
+{
+	public interface IUglyDisplayView
+	{
+	}
+}
