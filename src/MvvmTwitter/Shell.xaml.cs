@@ -1,5 +1,6 @@
 using System.ComponentModel.Composition;
 using System.Windows;
+using TweetsModule.ViewModels;
 using TweetsModule.Views;
 
 namespace MvvmTwitter
@@ -8,8 +9,9 @@ namespace MvvmTwitter
 	public partial class Shell : Window
 	{
 		[ImportingConstructor]
-		public Shell([ImportMany] IDisplayView[] displayViews)
+		public Shell([ImportMany] IDisplayView[] displayViews, IDisplayViewModel viewModel)
 		{
+			DataContext = viewModel;
 			InitializeComponent();
 			contentRegion.Content = displayViews[0];
 		}

@@ -1,7 +1,14 @@
-// Stand-in for Prism 4's region manager interface, which no registry here serves.
+// Stand-in for Prism 4's region manager, which no registry here serves: exported to MEF, with no members.
+using System.ComponentModel.Composition;
+
 namespace Microsoft.Practices.Prism.Regions
 {
 	public interface IRegionManager
+	{
+	}
+
+	[Export(typeof(IRegionManager))]
+	public class RegionManager : IRegionManager
 	{
 	}
 }
