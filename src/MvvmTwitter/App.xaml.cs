@@ -8,8 +8,7 @@ namespace MvvmTwitter
 		protected override void OnStartup(StartupEventArgs e)
 		{
 			base.OnStartup(e);
-			var container = new CompositionContainer(new AssemblyCatalog(typeof(App).Assembly));
-			container.GetExportedValue<Shell>().Show();
+			new CompositionContainer(new AssemblyCatalog(typeof(App).Assembly)).GetExportedValue<Shell>().Show();
 		}
 	}
 }

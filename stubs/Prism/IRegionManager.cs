@@ -1,4 +1,4 @@
-// Stand-in for Prism 4's region manager, which no registry here serves: exported to MEF, with no members.
+// Stand-in for Prism 4's region manager, exported to MEF, with no members.
 using System.ComponentModel.Composition;
 
 namespace Microsoft.Practices.Prism.Regions

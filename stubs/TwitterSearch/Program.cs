@@ -1,4 +1,4 @@
-// Stand-in for the Twitter search server: ?q=TERM answers an Atom feed of the tweets below whose text holds TERM.
+// Stand-in for the Twitter search server: ?q=TERM answers an Atom feed of the tweets holding TERM.
 using System;
 using System.Linq;
 using System.Net;
@@ -15,9 +15,9 @@ namespace TwitterSearch
 		// Author, text, link.
 		private static readonly string[][] Tweets =
 		{
-			new[] { "ann", "MEF in WPF", "https://twitter.com/ann/status/1" },
-			new[] { "bob", "Prism regions", "https://twitter.com/bob/status/2" },
-			new[] { "cy", "wpf binding", "https://twitter.com/cy/status/3" },
+			new[] { "ann", "MEF in WPF", "https://twitter.com/ann/1" },
+			new[] { "bob", "Prism regions", "https://twitter.com/bob/2" },
+			new[] { "cy", "wpf binding", "https://twitter.com/cy/3" },
 		};
 
 		public static HttpListener Start(string prefix)

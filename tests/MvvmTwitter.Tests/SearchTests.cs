@@ -16,17 +16,16 @@ namespace MvvmTwitter.Tests
 		{
 			var server = TwitterSearch.Program.Start("http://localhost:8737/");
 			Environment.SetEnvironmentVariable("TWITTER_SEARCH_URL", "http://localhost:8737/search.atom");
-			var container = new CompositionContainer(new AssemblyCatalog(typeof(DisplayViewModel).Assembly));
-			var viewModel = (DisplayViewModel)container.GetExportedValue<IDisplayViewModel>();
+			var viewModel = (DisplayViewModel)new CompositionContainer(new AssemblyCatalog(typeof(DisplayViewModel).Assembly)).GetExportedValue<IDisplayViewModel>();
 			var announced = new TaskCompletionSource<bool>();
 			viewModel.PropertyChanged += (sender, e) => announced.TrySetResult(e.PropertyName == "Tweets");
 
 			viewModel.SearchTerm = "WPF";
 			viewModel.SearchCommand.Execute(null);
 
-			Assert.Same(announced.Task, await Task.WhenAny(announced.Task, Task.Delay(10000)));
+			Assert.True(await announced.Task.WaitAsync(TimeSpan.FromSeconds(10)));
 			server.Stop();
-			Assert.Equal(new[] { "ann|MEF in WPF|https://twitter.com/ann/status/1", "cy|wpf binding|https://twitter.com/cy/status/3" }, viewModel.Tweets.Select(tweet => tweet.Author + "|" + tweet.Text + "|" + tweet.Link));
+			Assert.Equal(new[] { "ann|MEF in WPF|https://twitter.com/ann/1", "cy|wpf binding|https://twitter.com/cy/3" }, viewModel.Tweets.Select(tweet => tweet.Author + "|" + tweet.Text + "|" + tweet.Link));
 		}
 
 		[Fact]

@@ -12,7 +12,6 @@ namespace TweetsModule.ViewModels
 	[Export(typeof(IDisplayViewModel))]
 	public class DisplayViewModel : IDisplayViewModel, INotifyPropertyChanged
 	{
-		private readonly ITweetService _tweetService;
 		private readonly ICommand _searchCommand;
 		private string _searchTerm;
 		private IEnumerable<LinqTweet> _tweets;
@@ -21,8 +20,8 @@ namespace TweetsModule.ViewModels
 		[ImportingConstructor]
 		public DisplayViewModel([ImportMany] IEnumerable<ITweetService> tweetServices)
 		{
-			_tweetService = tweetServices.First(service => service.IsSupported<LinqTweet>());
-			_searchCommand = new DelegateCommand(() => _tweetService.GetMeSomeTweets<LinqTweet>(tweets => Tweets = tweets, SearchTerm));
+			var tweetService = tweetServices.First(service => service.IsSupported<LinqTweet>());
+			_searchCommand = new DelegateCommand(() => tweetService.GetMeSomeTweets<LinqTweet>(tweets => Tweets = tweets, SearchTerm));
 		}
 
 		public event PropertyChangedEventHandler PropertyChanged;

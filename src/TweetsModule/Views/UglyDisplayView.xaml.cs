@@ -10,9 +10,10 @@ namespace TweetsModule.Views
     public partial class UglyDisplayView : UserControl, IUglyDisplayView, IDisplayView
     {
         [ImportingConstructor]
-        public UglyDisplayView(IRegionManager regionManager)
+        public UglyDisplayView(IRegionManager regionManager, ITweetBrowser tweetBrowser)
         {
 			InitializeComponent();
+			regionControl.Content = tweetBrowser;
         }
 
 		#region IDisplayView Members
