@@ -7,7 +7,7 @@ namespace TweetsModule.Views
     /// <summary>
     /// Interaction logic for TweetBrowserView.xaml
     /// </summary>
-    [PartCreationPolicy(System.ComponentModel.Composition.CreationPolicy.NonShared)]
+    [PartCreationPolicy(CreationPolicy.NonShared)]
     [Export(typeof(ITweetBrowser))]
     public partial class TweetBrowserView : UserControl, ITweetBrowser
     {
